@@ -2,7 +2,8 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-using QSS_ColorIndex = QSSUser.QSS_ColorIndex;
+using QSS_ColorIndex = TELTANORUser.TELTANOR_ColorIndex;
+using QSS_CtlDrawLineEndPointOption = GalleNix.TELTANOR_CtlDrawLineEndPointOption;
 using RasterOpConstants = VBRUN.RasterOpConstants;
 using StdPicture = stdole.StdPicture;
 

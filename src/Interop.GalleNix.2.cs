@@ -202,7 +202,7 @@ namespace GalleNix {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809372)]
-        void TrackMouseEvents([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref IQSSCtl Ctl, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(TELTANOR_Ctl_MouseTrackEvent.QSSTME_HOVER | TELTANOR_Ctl_MouseTrackEvent.QSSTME_LEAVE)] ref TELTANOR_Ctl_MouseTrackEvent EventFlags, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(-1)] ref int HoverTime);
+        void TrackMouseEvents([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref IQSSCtl Ctl, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(TELTANOR_Ctl_MouseTrackEvent.CtlMouseEvt_Hover | TELTANOR_Ctl_MouseTrackEvent.CtlMouseEvt_Leave)] ref TELTANOR_Ctl_MouseTrackEvent EventFlags, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(-1)] ref int HoverTime);
         
         /// <summary>
         /// Items crosses as a Variant, so callers can pass an array or other Variant content. The
@@ -230,6 +230,15 @@ namespace GalleNix {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809377)]
         void AddItemsToTELTANORDictionary([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary QDict, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Items);
+    }
+    
+    /// <summary>
+    /// Coclass interface of QSSCtlLibClass, over _TELTANORCtlLib and with its Guid.
+    /// </summary>
+    [ComImport]
+    [Guid("262AB0B9-B9D5-4720-B751-2C8F68EABFB3")]
+    [CoClass(typeof(QSSCtlLibClass))]
+    public interface QSSCtlLib : _TELTANORCtlLib {
     }
     
     /// <summary>
@@ -266,6 +275,16 @@ namespace GalleNix {
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
             "tomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
+    }
+    
+    /// <summary>
+    /// Coclass interface of TELTANORStdCtlPropertiesClass, over _TELTANORStdCtlProperties and with
+    /// its Guid.
+    /// </summary>
+    [ComImport]
+    [Guid("49307D8A-3924-46F7-83EB-5BB83C75F93C")]
+    [CoClass(typeof(TELTANORStdCtlPropertiesClass))]
+    public interface TELTANORStdCtlProperties : _TELTANORStdCtlProperties {
     }
 
     /// <summary>

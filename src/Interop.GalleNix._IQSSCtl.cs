@@ -91,4 +91,13 @@ namespace GalleNix
         [DispId(0x6003001e), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         float TextWidth([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Text);
     }
+
+    /// <summary>
+    /// Coclass interface: it adds nothing to _IQSSCtl, and CoClass lets callers write new IQSSCtl()
+    /// to create an IQSSCtlClass.
+    /// </summary>
+    [ComImport, Guid("4B9DD968-F43A-4CEF-8D09-ACAD4BB23A74"), CoClass(typeof(IQSSCtlClass))]
+    public interface IQSSCtl : _IQSSCtl
+    {
+    }
 }

@@ -6,11 +6,11 @@ namespace GalleNix
     /// <summary>
     /// The class has no bodies of its own. ComImport makes the runtime create the COM object
     /// registered under this GUID, and every extern member below is forwarded to it. ClassInterface
-    /// None means no class interface is generated, so callers reach members only through _QSSCtlLib
+    /// None means no class interface is generated, so callers reach members only through _TELTANORCtlLib
     /// and QSSCtlLib.
     /// </summary>
     [ComImport, Guid("34214D38-6F75-48A0-88BE-96D9B1AF024B"), ClassInterface(ClassInterfaceType.None)]
-    public class QSSCtlLibClass : _QSSCtlLib, QSSCtlLib
+    public class QSSCtlLibClass : _TELTANORCtlLib, QSSCtlLib
     {
         /// <summary>
         /// Every parameter in this class is an [In, Out] ref, so the COM side may overwrite the
@@ -20,9 +20,9 @@ namespace GalleNix
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030002)]
         public virtual extern void AddItemsToList([In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object Lst, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Items);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030003)]
-        public virtual extern void APIDrawButtonFrame([In, Out, MarshalAs(UnmanagedType.Interface)] ref IQSSCtl Ctl, [In, Out] ref QSS_APIDrawButtonFrameFlags State, [In, Out] ref int Left, [In, Out] ref int Top, [In, Out] ref int Right, [In, Out] ref int Bottom);
+        public virtual extern void APIDrawButtonFrame([In, Out, MarshalAs(UnmanagedType.Interface)] ref IQSSCtl Ctl, [In, Out] ref TELTANOR_APIDrawButtonFrameFlags State, [In, Out] ref int Left, [In, Out] ref int Top, [In, Out] ref int Right, [In, Out] ref int Bottom);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030004)]
-        public virtual extern void APIDrawEdge([In, Out, MarshalAs(UnmanagedType.Interface)] ref IQSSCtl Ctl, [In, Out] ref QSS_APIDrawEdgeFlags Style, [In, Out] ref QSS_APIDrawEdgeBorderFlags Borders, [In, Out] ref int Left, [In, Out] ref int Top, [In, Out] ref int Right, [In, Out] ref int Bottom);
+        public virtual extern void APIDrawEdge([In, Out, MarshalAs(UnmanagedType.Interface)] ref IQSSCtl Ctl, [In, Out] ref TELTANOR_APIDrawEdgeFlags Style, [In, Out] ref TELTANOR_APIDrawEdgeBorderFlags Borders, [In, Out] ref int Left, [In, Out] ref int Top, [In, Out] ref int Right, [In, Out] ref int Bottom);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030005)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object CtlContainer([In, Out, MarshalAs(UnmanagedType.Interface)] ref IQSSCtl Ctl);
@@ -49,7 +49,7 @@ namespace GalleNix
         public virtual extern uint FocusColor();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003000f)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object InitStdProperty([In, Out] ref QSS_StdCtlProperty Index);
+        public virtual extern object InitStdProperty([In, Out] ref TELTANOR_StdCtlProperty Index);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030010)]
         public virtual extern bool IsCtlOnForm([In, Out, MarshalAs(UnmanagedType.Interface)] ref IQSSCtl Ctl);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030011)]
@@ -69,12 +69,12 @@ namespace GalleNix
         /// therefore passes 0.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030016)]
-        public virtual extern void PrintText([In, Out, MarshalAs(UnmanagedType.Interface)] ref IQSSCtl Ctl, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string Text, [In, Out] ref QSS_Ctl_PrintTextFlags Flags, [In, Out] ref int X, [In, Out] ref int Y, [In, Out, Optional] ref int Right, [In, Out, Optional] ref int Bottom);
+        public virtual extern void PrintText([In, Out, MarshalAs(UnmanagedType.Interface)] ref IQSSCtl Ctl, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string Text, [In, Out] ref TELTANOR_Ctl_PrintTextFlags Flags, [In, Out] ref int X, [In, Out] ref int Y, [In, Out, Optional] ref int Right, [In, Out, Optional] ref int Bottom);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030017)]
         public virtual extern void PrintText_RelPos([In, Out, MarshalAs(UnmanagedType.Interface)] ref IQSSCtl Ctl, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string Text, [In, Out] ref int XPos, [In, Out] ref int YPos, [In, Out, Optional, DefaultParameterValue(0)] ref int BorderWidth, [In, Out, Optional, DefaultParameterValue(0)] ref int FixedOffsetX, [In, Out, Optional, DefaultParameterValue(0)] ref int FixedOffsetY);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030018)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object ReadStdProperty([In, Out, MarshalAs(UnmanagedType.Interface)] ref VBRUN.PropertyBag PB, [In, Out] ref QSS_StdCtlProperty Index);
+        public virtual extern object ReadStdProperty([In, Out, MarshalAs(UnmanagedType.Interface)] ref VBRUN.PropertyBag PB, [In, Out] ref TELTANOR_StdCtlProperty Index);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030019)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string RndMsgTagForHumans();
@@ -88,19 +88,19 @@ namespace GalleNix
         /// leaves the argument out, and the COM side receives them unchanged.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003001c)]
-        public virtual extern void TrackMouseEvents([In, Out, MarshalAs(UnmanagedType.Interface)] ref IQSSCtl Ctl, [In, Out, Optional, DefaultParameterValue(3)] ref QSS_Ctl_MouseTrackEvent EventFlags, [In, Out, Optional, DefaultParameterValue(-1)] ref int HoverTime);
+        public virtual extern void TrackMouseEvents([In, Out, MarshalAs(UnmanagedType.Interface)] ref IQSSCtl Ctl, [In, Out, Optional, DefaultParameterValue((TELTANOR_Ctl_MouseTrackEvent) 3)] ref TELTANOR_Ctl_MouseTrackEvent EventFlags, [In, Out, Optional, DefaultParameterValue(-1)] ref int HoverTime);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003001d)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern VBA.Collection VarItemsAsCollection([In, Out, MarshalAs(UnmanagedType.Struct)] ref object Items);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003001e)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object WriteStdProperty([In, Out, MarshalAs(UnmanagedType.Interface)] ref VBRUN.PropertyBag PB, [In, Out] ref QSS_StdCtlProperty Index, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Value);
+        public virtual extern object WriteStdProperty([In, Out, MarshalAs(UnmanagedType.Interface)] ref VBRUN.PropertyBag PB, [In, Out] ref TELTANOR_StdCtlProperty Index, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Value);
         /// <summary>
         /// This DispId breaks the run: 0x6003001f and 0x60030020 are skipped after 0x6003001e. Each
         /// DispId must match the registered type library exactly, so changing one silently calls a
         /// different member, or none.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030021)]
-        public virtual extern void AddItemsToQSSDictionary([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary QDict, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Items);
+        public virtual extern void AddItemsToTELTANORDictionary([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary QDict, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Items);
     }
 }
