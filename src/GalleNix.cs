@@ -274,5 +274,7 @@ namespace GalleNix
         [DispId(0x68030000)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string get_name();
+        public virtual extern void add_PropertyChanged(__TELTANORStdCtlProperty_PropertyChangedEventHandler Param1);
+        public virtual extern void remove_PropertyChanged(__TELTANORStdCtlProperty_PropertyChangedEventHandler Param1);
     }
 }

@@ -358,6 +358,17 @@ namespace GalleNix {
     }
 
     /// <summary>
+    /// Coclass interface of TELTANORStdCtlPropertyClass, over _TELTANORStdCtlProperty and with its
+    /// Guid; it also takes the event interface, so PropertyChanged is reached through it.
+    /// </summary>
+    [ComImport]
+    [Guid("4B526015-EFC5-4292-B025-444BC678FEDD")]
+    [CoClass(typeof(TELTANORStdCtlPropertyClass))]
+    public interface TELTANORStdCtlProperty : _TELTANORStdCtlProperty, __TELTANORStdCtlProperty_Event
+    {
+    }
+
+    /// <summary>
     /// ComVisible is false because this delegate is used only on the .NET side to receive the
     /// PropertyChanged event. Its signature must match PropertyChanged exactly, including the ref
     /// BSTR.

@@ -1,11 +1,14 @@
+using System.Runtime.InteropServices;
+
 namespace GalleNix
 {
     /// <summary>
     /// Add and remove pairs that back the PropertyChanged event, one sink per listener.
     /// </summary>
-    public interface __QSSStdCtlProperty_Event
+    [ComEventInterface(typeof(__TELTANORStdCtlProperty), typeof(__QSSStdCtlProperty_EventProvider))]
+    public interface __TELTANORStdCtlProperty_Event
     {
-        void add_PropertyChanged(__QSSStdCtlProperty_PropertyChangedEventHandler Param1);
-        void remove_PropertyChanged(__QSSStdCtlProperty_PropertyChangedEventHandler Param1);
+        void add_PropertyChanged(__TELTANORStdCtlProperty_PropertyChangedEventHandler Param1);
+        void remove_PropertyChanged(__TELTANORStdCtlProperty_PropertyChangedEventHandler Param1);
     }
 }

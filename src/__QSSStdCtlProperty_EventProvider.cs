@@ -5,7 +5,7 @@ using System.Runtime.InteropServices.ComTypes;
 
 namespace GalleNix
 {
-    internal sealed partial class __QSSStdCtlProperty_EventProvider : __QSSStdCtlProperty_Event, IDisposable
+    internal sealed partial class __QSSStdCtlProperty_EventProvider : __TELTANORStdCtlProperty_Event, IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;
         private IConnectionPoint m_ConnectionPoint;
@@ -23,7 +23,7 @@ namespace GalleNix
             m_aEventSinkHelpers = new ArrayList();
         }
 
-        public void add_PropertyChanged(__QSSStdCtlProperty_PropertyChangedEventHandler Value)
+        public void add_PropertyChanged(__TELTANORStdCtlProperty_PropertyChangedEventHandler Value)
         {
             // Locking here keeps Init, Advise and the list update together, so two first
             // subscribers cannot both create the connection point.
@@ -51,7 +51,7 @@ namespace GalleNix
         /// Removes only the first helper whose delegate equals Value; adding the same delegate
         /// twice needs two removals.
         /// </summary>
-        public void remove_PropertyChanged(__QSSStdCtlProperty_PropertyChangedEventHandler Value)
+        public void remove_PropertyChanged(__TELTANORStdCtlProperty_PropertyChangedEventHandler Value)
         {
             lock (this)
             {

@@ -8,10 +8,10 @@ namespace GalleNix
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed class __QSSStdCtlProperty_SinkHelper : __QSSStdCtlProperty
+    public sealed class __QSSStdCtlProperty_SinkHelper : __TELTANORStdCtlProperty
     {
         public int m_dwCookie;
-        public __QSSStdCtlProperty_PropertyChangedEventHandler m_PropertyChangedDelegate;
+        public __TELTANORStdCtlProperty_PropertyChangedEventHandler m_PropertyChangedDelegate;
 
         internal __QSSStdCtlProperty_SinkHelper()
         {
