@@ -182,11 +182,10 @@ namespace GalleNix
         PrnTxt_EDITCONTROL = 0x2000,
         PrnTxt_PATH_ELLIPSIS = 0x4000,
         /// <summary>
-        /// This is 0x8000 stored as a signed 16-bit value, so as a 32-bit int it has all upper bits
-        /// set; mask with 0xFFFF before combining it with flags above 0x8000 or it will switch them
-        /// on too.
+        /// Written as 0x8000 in full, not as the signed 16-bit -32768, which as a 32-bit int would
+        /// switch on every flag above it too.
         /// </summary>
-        PrnTxt_END_ELLIPSIS = -32768,
+        PrnTxt_END_ELLIPSIS = 0x8000,
         PrnTxt_MODIFYSTRING = 0x10000,
         PrnTxt_RTLREADING = 0x20000,
         PrnTxt_WORD_ELLIPSIS = 0x40000
