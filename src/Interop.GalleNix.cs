@@ -181,10 +181,6 @@ namespace GalleNix
         PrnTxt_INTERNAL = 0x1000,
         PrnTxt_EDITCONTROL = 0x2000,
         PrnTxt_PATH_ELLIPSIS = 0x4000,
-        /// <summary>
-        /// Written as 0x8000 in full, not as the signed 16-bit -32768, which as a 32-bit int would
-        /// switch on every flag above it too.
-        /// </summary>
         PrnTxt_END_ELLIPSIS = 0x8000,
         PrnTxt_MODIFYSTRING = 0x10000,
         PrnTxt_RTLREADING = 0x20000,
