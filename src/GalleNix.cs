@@ -106,7 +106,7 @@ namespace GalleNix
         /// EventFlags defaults to 3 and HoverTime to -1 when omitted.
         /// </summary>
         [DispId(0x6003001c)]
-        void TrackMouseEvents([In, Out, MarshalAs(UnmanagedType.Interface)] ref IQSSCtl Ctl, [DefaultParameterValue((TELTANOR_Ctl_MouseTrackEvent) 3), Optional, In, Out] ref TELTANOR_Ctl_MouseTrackEvent EventFlags, [DefaultParameterValue(-1), In, Out, Optional] ref int HoverTime);
+        void TrackMouseEvents([In, Out, MarshalAs(UnmanagedType.Interface)] ref IQSSCtl Ctl, [DefaultParameterValue(TELTANOR_Ctl_MouseTrackEvent.CtlMouseEvt_Hover | TELTANOR_Ctl_MouseTrackEvent.CtlMouseEvt_Leave), Optional, In, Out] ref TELTANOR_Ctl_MouseTrackEvent EventFlags, [DefaultParameterValue(-1), In, Out, Optional] ref int HoverTime);
         [DispId(0x6003001d)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Collection VarItemsAsCollection([In, Out, MarshalAs(UnmanagedType.Struct)] ref object Items);

@@ -88,7 +88,7 @@ namespace GalleNix
         /// leaves the argument out, and the COM side receives them unchanged.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003001c)]
-        public virtual extern void TrackMouseEvents([In, Out, MarshalAs(UnmanagedType.Interface)] ref IQSSCtl Ctl, [In, Out, Optional, DefaultParameterValue((TELTANOR_Ctl_MouseTrackEvent) 3)] ref TELTANOR_Ctl_MouseTrackEvent EventFlags, [In, Out, Optional, DefaultParameterValue(-1)] ref int HoverTime);
+        public virtual extern void TrackMouseEvents([In, Out, MarshalAs(UnmanagedType.Interface)] ref IQSSCtl Ctl, [In, Out, Optional, DefaultParameterValue(TELTANOR_Ctl_MouseTrackEvent.CtlMouseEvt_Hover | TELTANOR_Ctl_MouseTrackEvent.CtlMouseEvt_Leave)] ref TELTANOR_Ctl_MouseTrackEvent EventFlags, [In, Out, Optional, DefaultParameterValue(-1)] ref int HoverTime);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003001d)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern VBA.Collection VarItemsAsCollection([In, Out, MarshalAs(UnmanagedType.Struct)] ref object Items);
