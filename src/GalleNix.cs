@@ -242,7 +242,7 @@ namespace GalleNix
         /// DispId -4 is DISPID_NEWENUM; the custom marshaler turns the component's IEnumVARIANT
         /// into an IEnumerator, so foreach works over the collection.
         /// </summary>
-        [TypeLibFunc((short) 0x40), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public extern virtual  IEnumerator GetEnumerator();
         [DispId(0x60030003)]

@@ -11,7 +11,7 @@ namespace GalleNix {
     /// declared here, not only by DispId. Inserting, removing or reordering members shifts every
     /// later slot and makes calls land on the wrong method.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("262AB0B9-B9D5-4720-B751-2C8F68EABFB3")]
     public interface _TELTANORCtlLib {
@@ -245,7 +245,7 @@ namespace GalleNix {
     /// This is a dual, hidden, non-extensible interface with the same flags as above. It extends
     /// IEnumerable so that C# foreach works over it.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("49307D8A-3924-46F7-83EB-5BB83C75F93C")]
     public interface _TELTANORStdCtlProperties : System.Collections.IEnumerable {
@@ -265,12 +265,12 @@ namespace GalleNix {
         bool IsValidIndex([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int Index);
         
         /// <summary>
-        /// DispId -4 is DISPID_NEWENUM, and flag 64 marks the member as restricted. The custom
+        /// DispId -4 is DISPID_NEWENUM, and flag 64 marks the member as hidden. The custom
         /// marshaler wraps the COM IEnumVARIANT as a .NET IEnumerator. The new modifier hides
         /// IEnumerable.GetEnumerator so this COM slot is the one used.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
             "tomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -313,7 +313,7 @@ namespace GalleNix {
     /// </summary>
     [ComImport]
     [Guid("4B526015-EFC5-4292-B025-444BC678FEDD")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _TELTANORStdCtlProperty
     {
         /// <summary>
