@@ -13,13 +13,10 @@ namespace GalleNix
 
         private void Init()
         {
-            Guid clsid;
-            clsid = new Guid(new byte[] {
-                0x58, 0x97, 0x86, 0xFB, 0x57, 0xA8, 0xF6, 0x48,
-                0xA7, 0x29, 0x83, 0x55, 0x75, 0x03, 0x8F, 0xEC, });
+            Guid iid = typeof(__TELTANORStdCtlProperty).GUID;
             // Looked up lazily on the first subscription and released when the last listener
             // leaves, so no connection is held while nobody listens.
-            m_ConnectionPointContainer.FindConnectionPoint(ref clsid, out m_ConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
