@@ -57,9 +57,7 @@ namespace GalleNix
                 if (m_aEventSinkHelpers != null)
                 {
                     // Find the item to remove.
-                    int count;
-
-                    count = m_aEventSinkHelpers.Count;
+                    int count = m_aEventSinkHelpers.Count;
                     for (int index = 0; index < count; index++)
                     {
                         __QSSStdCtlProperty_SinkHelper eventSinkHelper = (__QSSStdCtlProperty_SinkHelper)m_aEventSinkHelpers[index];
