@@ -23,12 +23,12 @@ namespace GalleNix
         /// Called by the control through the connection point; with no delegate attached the
         /// notification is dropped.
         /// </summary>
-        public void PropertyChanged(ref string s)
+        public void PropertyChanged(ref string PropName)
         {
             // Check if there are any Listeners.
             if (m_PropertyChangedDelegate != null)
             {
-                m_PropertyChangedDelegate(ref s);
+                m_PropertyChangedDelegate(ref PropName);
             }
         }
     }
